@@ -17,7 +17,7 @@ public class WindowAspectRatioController : MonoBehaviour
     {
         // Tolerance of 0.01 on width/height ratio; without it, integer rounding from SetResolution
         // would leave a tiny mismatch and re-trigger resizing every frame.
-        if (Mathf.Abs((float)Screen.width / Screen.height - aspectWidth / aspectHeight) > 0.01f)
+        if (!Screen.fullScreen && Mathf.Abs((float)Screen.width / Screen.height - aspectWidth / aspectHeight) > 0.01f)
         {
             ResizeWindowKeepingAspectRatio();
         }

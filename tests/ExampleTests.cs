@@ -23,9 +23,9 @@ public class ExampleTests
     [Fact]
     public void UpdateKeepsTheShape()
     {
-        // Height kept, width kept, then a window within the tolerance left alone.
-        Assert.Equal(new[] { "680x1200 window", "553x1200 window", "400x866 window", "465x1000 window" },
-            Run("1920 1080", "\n400 1000\n465 1000\n"));
+        // Height kept, width kept, a window within the tolerance left alone, then full screen left alone.
+        Assert.Equal(new[] { "680x1200 window", "553x1200 window", "400x866 window", "465x1000 window", "498x1080 full screen", "1920x1080 full screen" },
+            Run("1920 1080", "\n400 1000\n465 1000\nF11\n1920 1080\n"));
     }
 
     [Theory]
